@@ -23,8 +23,7 @@ public class TomatoFactoryManager : MonoBehaviour
     {
         Type type = typeof(TomatoFactoryManager);
 
-        MonoBehaviour container = FindObjectOfType(type) as MonoBehaviour;
-        if (container == null)
+        if (FindObjectOfType(type) == null)
         {
             GameObject go = new GameObject(type.ToString());
             go.AddComponent(type);
